@@ -46,7 +46,7 @@ namespace PorWardinG.Tests
 			list.SelectedIndex = list.Items.IndexOf(item);
 		}
 
-		static void AssertLists(Action<ComboBox, string> assert, Form1 form, string listenPort, string listenAddress, string connectPort, string connectAddress)
+		void AssertLists(Action<ComboBox, string> assert, string listenPort, string listenAddress, string connectPort, string connectAddress)
 		{
 			assert(form.ComboBox1, listenPort);
 			assert(form.ComboBox4, listenAddress);
@@ -73,7 +73,7 @@ namespace PorWardinG.Tests
 			form.Button1.PerformClick();
 
 			Assert.Equal("127.0.0.1 8080 127.0.0.2 80\n", File.ReadAllText(table));
-			AssertLists(Listed, form, "8080", "127.0.0.1", "80", "127.0.0.2");
+			AssertLists(Listed, "8080", "127.0.0.1", "80", "127.0.0.2");
 			Assert.Contains("Command completed successfully...", Log);
 		}
 
@@ -98,8 +98,8 @@ namespace PorWardinG.Tests
 			ShowTwoRules();
 
 			Assert.Contains("127.0.0.3       9090        127.0.0.4       90", Log);
-			AssertLists(Listed, form, "8080", "127.0.0.1", "80", "127.0.0.2");
-			AssertLists(Listed, form, "9090", "127.0.0.3", "90", "127.0.0.4");
+			AssertLists(Listed, "8080", "127.0.0.1", "80", "127.0.0.2");
+			AssertLists(Listed, "9090", "127.0.0.3", "90", "127.0.0.4");
 		}
 
 		[Fact]
@@ -127,8 +127,8 @@ namespace PorWardinG.Tests
 			form.Button2.PerformClick();
 
 			Assert.Equal("127.0.0.3 9090 127.0.0.4 90\n", File.ReadAllText(table));
-			AssertLists(NotListed, form, "8080", "127.0.0.1", "80", "127.0.0.2");
-			AssertLists(Listed, form, "9090", "127.0.0.3", "90", "127.0.0.4");
+			AssertLists(NotListed, "8080", "127.0.0.1", "80", "127.0.0.2");
+			AssertLists(Listed, "9090", "127.0.0.3", "90", "127.0.0.4");
 		}
 
 		[Fact]
