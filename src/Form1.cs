@@ -49,7 +49,8 @@ namespace PorWardinG
 			info.RedirectStandardOutput = true;
 			info.WindowStyle = ProcessWindowStyle.Hidden;
 			info.CreateNoWindow = true;
-			oStreamReader = Process.Start(info).StandardOutput;
+			using var proc = Process.Start(info);
+			oStreamReader = proc.StandardOutput;
 			result = oStreamReader.ReadLine();
 			var myReg = new Regex(@"\d+\.\d+\.\d+\.\d+");
 			while (result != null)
@@ -79,7 +80,8 @@ namespace PorWardinG
 				Cmboldr();
 			}
 
-			if (Strings.Len(result) == 0)
+			proc.WaitForExit();
+			if (proc.ExitCode == 0)
 			{
 				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(0, 200, 0)));
 				RichTextBox1.AppendText("Command completed successfully...\r\n");

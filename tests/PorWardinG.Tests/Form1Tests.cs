@@ -140,6 +140,15 @@ namespace PorWardinG.Tests
 
 			Assert.Contains("No such entry exist in Port forwarding table...", Log);
 			Assert.Equal(2, File.ReadAllLines(table).Length);
+
+			// known to the lists but gone from netsh: netsh fails, and the log says no success
+			File.WriteAllText(table, "");
+			form.RichTextBox1.Clear();
+			Choose(form.ComboBox4, "127.0.0.3");
+			Choose(form.ComboBox1, "9090");
+			form.Button2.PerformClick();
+			Assert.Contains("The system cannot find the file specified.", Log);
+			Assert.DoesNotContain("Command completed successfully...", Log);
 		}
 	}
 }
