@@ -35,7 +35,7 @@ namespace PorWardinG
 
 		public void Cmdexec(object cmt, object md)
 		{
-			RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(200, 0, 0)));
+			RichTextBox1.SelectionColor = ColorTranslator.FromOle(Information.RGB(200, 0, 0));
 			RichTextBox1.AppendText("Wait Command Execution is in Progress...\r\n");
 			string cmd = Conversions.ToString(Operators.AddObject(" /c ", cmt));
 			var info = new ProcessStartInfo();
@@ -55,7 +55,7 @@ namespace PorWardinG
 			var myReg = new Regex(@"\d+\.\d+\.\d+\.\d+");
 			while (result != null)
 			{
-				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(200, 0, 0)));
+				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Information.RGB(200, 0, 0));
 				RichTextBox1.AppendText(result + Constants.vbCrLf);
 				if (Operators.ConditionalCompareObjectEqual(md, "show", false))
 				{
@@ -83,7 +83,7 @@ namespace PorWardinG
 			proc.WaitForExit();
 			if (proc.ExitCode == 0)
 			{
-				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(0, 200, 0)));
+				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Information.RGB(0, 200, 0));
 				RichTextBox1.AppendText("Command completed successfully...\r\n");
 			}
 		}
@@ -119,12 +119,12 @@ namespace PorWardinG
 		{
 			if (Strings.Len(ComboBox1.Text) == 0 | Strings.Len(ComboBox2.Text) == 0 | Strings.Len(ComboBox3.Text) == 0 | Strings.Len(ComboBox4.Text) == 0)
 			{
-				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(0, 0, 230)));
+				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Information.RGB(0, 0, 230));
 				RichTextBox1.AppendText("Port and IP address must be entered ...\r\n");
 			}
 			else if (!IsSafeArg(ComboBox1.Text) | !IsSafeArg(ComboBox2.Text) | !IsSafeArg(ComboBox3.Text) | !IsSafeArg(ComboBox4.Text))
 			{
-				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(0, 0, 230)));
+				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Information.RGB(0, 0, 230));
 				RichTextBox1.AppendText("Port and IP address contain invalid characters ...\r\n");
 			}
 			else
@@ -201,7 +201,7 @@ namespace PorWardinG
 			}
 			else
 			{
-				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Conversions.ToInteger(Information.RGB(0, 0, 230)));
+				RichTextBox1.SelectionColor = ColorTranslator.FromOle(Information.RGB(0, 0, 230));
 				RichTextBox1.AppendText("No such entry exist in Port forwarding table...\r\n");
 			}
 		}

@@ -47,11 +47,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 	public sealed class Conversions
 	{
-		public static int ToInteger(object Value)
-		{
-			return Convert.ToInt32(Value);
-		}
-
 		public static byte ToByte(object Value)
 		{
 			return Convert.ToByte(Value);
@@ -95,7 +90,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 	{
 		public static object LateIndexGet(object Instance, object[] Arguments, string[] ArgumentNames)
 		{
-			return ((Array)Instance).GetValue(Conversions.ToInteger(Arguments[0]));
+			return ((Array)Instance).GetValue(Convert.ToInt32(Arguments[0]));
 		}
 	}
 }
