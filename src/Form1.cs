@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -62,10 +61,10 @@ namespace PorWardinG
 					Finarr = Regex.Split(result, @"\s+");
 					if (myReg.Match(result).Success)
 					{
-						var dkey = Operators.AddObject(Operators.AddObject(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(Finarr, new object[] { 0 }, null)), ";"), RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(Finarr, new object[] { 1 }, null)));
+						var dkey = Operators.AddObject(Operators.AddObject(NewLateBinding.LateIndexGet(Finarr, new object[] { 0 }, null), ";"), NewLateBinding.LateIndexGet(Finarr, new object[] { 1 }, null));
 						if (!ipprt.ContainsKey(Conversions.ToString(dkey)))
 						{
-							ipprt.Add(Conversions.ToString(dkey), Conversions.ToString(Operators.AddObject(Operators.AddObject(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(Finarr, new object[] { 3 }, null)), ";"), RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(Finarr, new object[] { 2 }, null)))));
+							ipprt.Add(Conversions.ToString(dkey), Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateIndexGet(Finarr, new object[] { 3 }, null), ";"), NewLateBinding.LateIndexGet(Finarr, new object[] { 2 }, null))));
 						}
 
 						flag = false;
