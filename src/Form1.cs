@@ -41,7 +41,7 @@ namespace PorWardinG
 			StreamReader oStreamReader;
 			string result;
 			Array Finarr;
-			bool flag = true;
+			bool noRuleFound = true;
 			info.FileName = "cmd.exe";
 			info.Arguments = cmd;
 			info.UseShellExecute = false;
@@ -67,14 +67,14 @@ namespace PorWardinG
 							ipprt.Add(Conversions.ToString(dkey), Conversions.ToString(Operators.AddObject(Operators.AddObject(NewLateBinding.LateIndexGet(Finarr, new object[] { 3 }, null), ";"), NewLateBinding.LateIndexGet(Finarr, new object[] { 2 }, null))));
 						}
 
-						flag = false;
+						noRuleFound = false;
 					}
 				}
 
 				result = oStreamReader.ReadLine();
 			}
 
-			if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(md, "show", false), !flag)))
+			if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(md, "show", false), !noRuleFound)))
 			{
 				Cmboldr();
 			}
