@@ -89,8 +89,7 @@ namespace PorWardinG
 
 		public void Cmboldr()
 		{
-			var listk = ipprt.Keys;
-			foreach (string k in listk)
+			foreach (string k in ipprt.Keys)
 			{
 				if (!ComboBox1.Items.Contains(Strings.Split(k, ";", -1, Constants.vbBinaryCompare)[1]))
 				{
